@@ -7,8 +7,7 @@ namespace _1._6_1_
         static void Main(string[] args)
         {
             double[] Roots = Equation.Solve(-50, 50, 0.00001, new ReliazeInterface());
-            // The int loop variable truncates each root toward zero.
-            foreach (int root in Roots) Console.WriteLine(root + " ");
+            foreach (double root in Roots) Console.WriteLine(root + " ");
         }
     }
 }

@@ -8,9 +8,7 @@ namespace _1._6_2_
         {
             MyEquation eq = new MyEquation();
             double[] roots = eq.Solve(-50, 50, 0.00001);
-            // The int loop variable truncates each double root toward zero, so 3.141595 prints as
-            // 3.
-            foreach (int root in roots)
+            foreach (double root in roots)
             {
                 Console.WriteLine(root + " ");
             }
